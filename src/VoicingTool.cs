@@ -371,7 +371,7 @@ namespace MEN220Voicing_Tool
                     // Q and gain are sent in tenths and truncated: Q 0.75 is sent as 7 and reads
                     // back as 0.7.
                     tx_buffer.Add((byte)(my_sos.Q * MEN_MULTIPLIER_Q));
-                    tx_buffer.Add((byte)(my_sos.Gain_db * MEN_MULTIPLIER_GAIN));
+                    tx_buffer.Add((byte)(sbyte)(my_sos.Gain_db * MEN_MULTIPLIER_GAIN));
                     // Frequency goes high byte first, matching the decode in HandleSerialTelegram.
                     // 20000 Hz still fits in 16 bits.
                     tx_buffer.Add((byte)((int)my_sos.Frequency >> 8));
@@ -407,7 +407,7 @@ namespace MEN220Voicing_Tool
 
         void mySerialPort_DataReceived(List<byte> data)
         {
-            VoicingTool.DataReceived f = new VoicingTool.DataReceived(HandleSerialTelegram);
+            DataReceived f = new DataReceived(HandleSerialTelegram);
             // BeginInvoke moves the handler onto the UI thread, and EndInvoke makes the serial
             // thread wait for it. Telegrams are therefore handled one at a time and in arrival
             // order.
@@ -689,7 +689,7 @@ namespace MEN220Voicing_Tool
             whole_thing.Tag = "voicing";
             whole_thing.Encoding = "ISO-8859-1";
 
-            whole_thing.NewChild2("generated", System.DateTime.Now.ToString() + " by " + System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\')[1]);
+            whole_thing.NewChild2("generated", System.DateTime.Now.ToString() + " by " + System.Security.Principal.WindowsIdentity.GetCurrent().Name.Split('\\').Last());
             whole_thing.NewChild2("voicing_info", "custom");
             // voicing_info and voicing_gain are written with fixed values and are not read back by
             // LoadXMLVoicing.
