@@ -12,11 +12,10 @@ namespace MEN220
     static class Program
     {
         const byte SET_DATA = 0x90, GET_DATA = 0x91, SET_NAME = 0x92, GET_NAME = 0x93, STORE = 0x94;
-        const int DATA_LENGTH = 30;
 
         static readonly Dictionary<byte, int> Lengths = new Dictionary<byte, int>
         {
-            { SET_DATA, DATA_LENGTH }, { GET_DATA, 5 }, { SET_NAME, 12 }, { GET_NAME, 4 }, { STORE, 4 }
+            { SET_DATA, 30 }, { GET_DATA, 5 }, { SET_NAME, 12 }, { GET_NAME, 4 }, { STORE, 4 }
         };
 
         // Per voicing and filter: the 25 bytes after the filter number in a data telegram, that is
