@@ -375,7 +375,7 @@ namespace MEN220Voicing_Tool
                     // Frequency goes high byte first, matching the decode in HandleSerialTelegram.
                     // 20000 Hz still fits in 16 bits.
                     tx_buffer.Add((byte)((int)my_sos.Frequency >> 8));
-                    tx_buffer.Add((byte)my_sos.Frequency);
+                    tx_buffer.Add((byte)(int)my_sos.Frequency);
                     mySerialPort.Send(tx_buffer);
                     tx_buffer.Clear();
 
