@@ -282,9 +282,10 @@ namespace MEN220Voicing_Tool
                         }
                         break;
                     case MEN220_COMMAND_STORE_VOICING:
-                        // 0xFF in current_eq marks an upload-all run. A store reply after a single
-                        // Upload click does not chain on.
-                        if (current_eq == 0xFF)
+                        // 0xFF in current_eq marks an upload-all run, which holds the timer while it
+                        // runs. A store reply after a single Upload click, or after the run timed
+                        // out, does not chain on.
+                        if ((current_eq == 0xFF) && comm_timer.Enabled)
                         {
                             bool found = false;
                             comm_timer.Stop();
