@@ -941,6 +941,7 @@ namespace MEN220Voicing_Tool
             {
                 voicings[index].UpdateGraph();
             }
+            form_edit.Dispose();
         }
 
         private void buttonEdit0_Click(object sender, EventArgs e)
