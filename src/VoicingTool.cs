@@ -65,7 +65,7 @@ namespace MEN220Voicing_Tool
         ZedGraph.ZedGraphControl[] graphs = new ZedGraph.ZedGraphControl[6];
 
         // Serial Communication Parameters
-        LyngdorfSeríalPort mySerialPort = new LyngdorfSeríalPort(0, 115200);
+        LyngdorfSerialPort mySerialPort = new LyngdorfSerialPort(0, 115200);
 
         // Serial Communication Constants
         const int NOF_VOICINGS = 6;
@@ -91,7 +91,7 @@ namespace MEN220Voicing_Tool
             InitializeComponent();
             InitializeVoicings();
             ShowGraphs();
-            mySerialPort.DataReceived += new LyngdorfSeríalPort.LyngdorfSerialDataReceived(mySerialPort_DataReceived);
+            mySerialPort.DataReceived += new LyngdorfSerialPort.LyngdorfSerialDataReceived(mySerialPort_DataReceived);
             comm_timer.Tick += new EventHandler(comm_timer_Tick);
             // One 5-second timeout covers a whole voicing exchange, not each telegram.
             comm_timer.Interval = 5000;

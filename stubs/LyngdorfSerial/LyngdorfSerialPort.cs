@@ -10,7 +10,7 @@ using System.Threading;
 
 namespace LyngdorfSerial
 {
-    public class LyngdorfSeríalPort
+    public class LyngdorfSerialPort
     {
         public delegate void LyngdorfSerialDataReceived(List<byte> data);
         public event LyngdorfSerialDataReceived DataReceived;
@@ -23,7 +23,7 @@ namespace LyngdorfSerial
 
         private Connection connection;
 
-        public LyngdorfSeríalPort(int port, int baudrate)
+        public LyngdorfSerialPort(int port, int baudrate)
         {
             PortasString = "COM" + port;
         }

@@ -67,7 +67,7 @@ namespace MEN220Voicing_Tool.Tests
                 finally
                 {
                     Ui.Get<Timer>(tool, "comm_timer").Stop();
-                    Ui.Get<LyngdorfSeríalPort>(tool, "mySerialPort").Open = false;
+                    Ui.Get<LyngdorfSerialPort>(tool, "mySerialPort").Open = false;
                 }
             }
         }
