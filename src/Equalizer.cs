@@ -39,7 +39,7 @@ namespace MEN220Voicing_Tool
             Group_box.MouseEnter +=
             new System.EventHandler(onMouseEnter);
             Group_box.MouseLeave +=
-            new System.EventHandler(unMouseLeave);
+            new System.EventHandler(onMouseLeave);
             if (Sos.Filter_type != Lyngdorf_Audio_Filters.FILTER_TYPE.BYPASS)
             {
                 Gain_box.Enabled = true;
@@ -55,7 +55,7 @@ namespace MEN220Voicing_Tool
                 DataChanged(Sos);
             }
         }
-        private void unMouseLeave(object sender, EventArgs e)
+        private void onMouseLeave(object sender, EventArgs e)
         {
 
         }
