@@ -65,9 +65,9 @@ namespace MEN220Voicing_Tool
 
             if (Sos.Filter_type == Lyngdorf_Audio_Filters.FILTER_TYPE.BYPASS)
             {
-                Sos.Frequency = 20.0;
-                Sos.Gain_db = 0.0;
-                Sos.Q = 1.0;
+                Sos.Frequency = VoicingTool.DEFAULT_FREQ;
+                Sos.Gain_db = VoicingTool.DEFAULT_GAIN_DB;
+                Sos.Q = VoicingTool.DEFAULT_Q;
                 Gain_box.Enabled = false;
                 Q_box.Enabled = false;
                 Frequency_box.Enabled = false;

@@ -21,9 +21,9 @@ namespace MEN220Voicing_Tool
 
         public Voicing(ZedGraphControl graph, System.Windows.Forms.Label descriptor)
         {
-            for (int i = 0; i < 6; i++)
+            for (int i = 0; i < VoicingTool.NOF_BIQUADS; i++)
             {
-                sos_bank.Add_sos(FILTER_TYPE.BYPASS, 20, 0, 1.0);
+                sos_bank.Add_sos(FILTER_TYPE.BYPASS, VoicingTool.DEFAULT_FREQ, VoicingTool.DEFAULT_GAIN_DB, VoicingTool.DEFAULT_Q);
             }
             this.descriptor = descriptor;
 
@@ -59,10 +59,10 @@ namespace MEN220Voicing_Tool
             pane.XAxis.Scale.IsUseTenPower = false;
             pane.XAxis.Color = Color.White;
             pane.XAxis.MajorGrid.Color = Color.White;
-            pane.XAxis.Scale.Min = 20;
+            pane.XAxis.Scale.Min = VoicingTool.MIN_FREQ;
             pane.XAxis.Scale.MinAuto = false;
             pane.XAxis.Scale.MaxAuto = false;
-            pane.XAxis.Scale.Max = 20000;
+            pane.XAxis.Scale.Max = VoicingTool.MAX_FREQ;
             pane.XAxis.MajorGrid.IsVisible = true;
             pane.YAxis.Scale.Min = -24;
             pane.YAxis.Scale.Max = 6;

@@ -56,13 +56,13 @@ namespace MEN220Voicing_Tool
                                                                             FILTER_TYPE.HIGH_PASS 
                                                                         };
 
-        Voicing[] voicings = new Voicing[6];
+        Voicing[] voicings = new Voicing[NOF_VOICINGS];
 
         // Voicing definitions on the main form
-        GroupBox[] groups = new GroupBox[6];
-        Button[] saveButtons = new Button[6];
-        Button[] updateButtons = new Button[6];
-        ZedGraph.ZedGraphControl[] graphs = new ZedGraph.ZedGraphControl[6];
+        GroupBox[] groups = new GroupBox[NOF_VOICINGS];
+        Button[] saveButtons = new Button[NOF_VOICINGS];
+        Button[] updateButtons = new Button[NOF_VOICINGS];
+        ZedGraph.ZedGraphControl[] graphs = new ZedGraph.ZedGraphControl[NOF_VOICINGS];
 
         // Serial Communication Parameters
         LyngdorfSerialPort mySerialPort = new LyngdorfSerialPort(0, 115200);
@@ -131,7 +131,7 @@ namespace MEN220Voicing_Tool
 
             String filename;
             // The settings are numbered 1 to 6 while the slots are numbered 0 to 5.
-            for ( int i = 0;i<6;i++)
+            for ( int i = 0;i<NOF_VOICINGS;i++)
 	        {
                 switch (i)
                 {
@@ -224,15 +224,15 @@ namespace MEN220Voicing_Tool
                                 {
                                     // A bypass filter gets the same neutral values the XML loader
                                     // uses for missing filters.
-                                    voicings[current_voicing].Sos_bank[current_eq].Gain_db = 0;
-                                    voicings[current_voicing].Sos_bank[current_eq].Q = 1;
-                                    voicings[current_voicing].Sos_bank[current_eq].Frequency = 20;
+                                    voicings[current_voicing].Sos_bank[current_eq].Gain_db = DEFAULT_GAIN_DB;
+                                    voicings[current_voicing].Sos_bank[current_eq].Q = DEFAULT_Q;
+                                    voicings[current_voicing].Sos_bank[current_eq].Frequency = DEFAULT_FREQ;
                                 }
                                 // Download runs as a chain in which each accepted reply sends the
                                 // next request: six filter requests, then one name request per
                                 // voicing.
                                 current_eq++;
-                                if (current_eq >= 6)
+                                if (current_eq >= NOF_BIQUADS)
                                 {
                                     RequestVoicingName();
                                 }
@@ -292,7 +292,7 @@ namespace MEN220Voicing_Tool
                             // Move to the next preset with a name, skipping empty ones, and
                             // restart the timeout for its upload.
                             current_voicing++;
-                            while (!found && (current_voicing < 6))
+                            while (!found && (current_voicing < NOF_VOICINGS))
                             {
                                 if (voicings[current_voicing].Name != "")
                                 {
@@ -354,7 +354,7 @@ namespace MEN220Voicing_Tool
                 int idx;
                 // The order is six data telegrams, then the name, then the store command. The
                 // device's reply to the store command is what advances upload-all.
-                for (idx = 0; idx < 6; ++idx)
+                for (idx = 0; idx < NOF_BIQUADS; ++idx)
                 {
                     my_sos = voicings[voicing_no].Sos_bank[idx];
                     my_coefficients = my_sos.Coefficients;
@@ -456,7 +456,7 @@ namespace MEN220Voicing_Tool
 
         private void ShowGraphs()
         {
-            for (int idx = 0; idx < 6; ++idx)
+            for (int idx = 0; idx < NOF_VOICINGS; ++idx)
             {
                 voicings[idx].UpdateGraph();
             }
@@ -596,8 +596,8 @@ namespace MEN220Voicing_Tool
                         // Biquads are taken in document order, the n attribute is not read, and
                         // any beyond NOF_BIQUADS are ignored.
                         my_filter_type = FILTER_TYPE.BYPASS;
-                        my_gain = 0;
-                        my_q = 1.0;
+                        my_gain = DEFAULT_GAIN_DB;
+                        my_q = DEFAULT_Q;
                         my_frequency = MIN_FREQ;
                         if (idx < whole_thing.NumChildrenHavingTag("biquad"))
                         {
@@ -885,7 +885,7 @@ namespace MEN220Voicing_Tool
             {
                 ((ToolStripMenuItem)commToolStripMenuItem.DropDownItems[0]).Checked = true;
                 synchronizeToolStripMenuItem.Enabled = false;
-                for (int idx = 0; idx < 6; ++idx)
+                for (int idx = 0; idx < NOF_VOICINGS; ++idx)
                 {
                     updateButtons[idx].Enabled = false;
                 }
@@ -896,7 +896,7 @@ namespace MEN220Voicing_Tool
                 Settings.Default.CommPort = mySerialPort.PortasString;
                 Settings.Default.Save();
                 synchronizeToolStripMenuItem.Enabled = true;
-                for (int idx = 0; idx < 6; ++idx)
+                for (int idx = 0; idx < NOF_VOICINGS; ++idx)
                 {
                     if (voicings[idx].Name != "")
                     {
@@ -1054,7 +1054,7 @@ namespace MEN220Voicing_Tool
             bool found = false;
             current_voicing = 0;
             // Upload-all starts at the first preset with a name.
-            while (!found && (current_voicing < 6))
+            while (!found && (current_voicing < NOF_VOICINGS))
             {
                 if (voicings[current_voicing].Name != "")
                 {
