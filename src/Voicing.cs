@@ -15,7 +15,7 @@ namespace MEN220Voicing_Tool
         private System.Windows.Forms.Label descriptor;
         private string description;
         private string name;
-        private ZedGraphControl graph = new ZedGraphControl();
+        private ZedGraphControl graph;
         private SOS_BANK sos_bank = new SOS_BANK();
         private PointPairList list = new PointPairList();
 
@@ -118,7 +118,7 @@ namespace MEN220Voicing_Tool
             list.Clear();
             if (sos_bank.Count > 0)
             {
-                list.Add(sos_bank.Frequency_response.X_value.ToArray(), (sos_bank.Frequency_response.Y_value.ToArray()));
+                list.Add(sos_bank.Frequency_response.X_value.ToArray(), sos_bank.Frequency_response.Y_value.ToArray());
             }
             if (name != "")
             {

@@ -101,7 +101,6 @@ namespace MEN220Voicing_Tool
 
         private void LoadDefaultSettings()
         {
-        	string[] comm_ports = mySerialPort.AvailablePorts;
         	mySerialPort.PortasString = Settings.Default.CommPort;
         	// Open is read back after being set. When it reads false, the Synchronize menu and all
         	// Upload buttons stay off.
@@ -214,11 +213,11 @@ namespace MEN220Voicing_Tool
                                     // Q and gain arrive in tenths, and gain is signed. A Q byte of
                                     // 7 gives 0.7, and a gain byte of 0xE2 read as sbyte -30 gives
                                     // -3.0 dB.
-                                    voicings[current_voicing].Sos_bank[current_eq].Q = ((double)data_received[26]) / MEN_MULTIPLIER_Q;
-                                    voicings[current_voicing].Sos_bank[current_eq].Gain_db = ((double)((sbyte)data_received[27])) / MEN_MULTIPLIER_GAIN;
+                                    voicings[current_voicing].Sos_bank[current_eq].Q = data_received[26] / MEN_MULTIPLIER_Q;
+                                    voicings[current_voicing].Sos_bank[current_eq].Gain_db = (sbyte)data_received[27] / MEN_MULTIPLIER_GAIN;
                                     // Frequency is 16 bits, high byte first: 0x03, 0xE8 gives 1000
                                     // Hz.
-                                    voicings[current_voicing].Sos_bank[current_eq].Frequency = ((double)data_received[28]) * 256.0 + ((double)data_received[29]);
+                                    voicings[current_voicing].Sos_bank[current_eq].Frequency = data_received[28] * 256.0 + data_received[29];
                                 }
                                 else
                                 {
@@ -561,8 +560,7 @@ namespace MEN220Voicing_Tool
         private bool LoadXMLVoicing(int voicing_no, string filename)
         {
             Chilkat.Xml whole_thing = new Chilkat.Xml();
-            bool ret = false;
-            ret = whole_thing.LoadXmlFile(filename);
+            bool ret = whole_thing.LoadXmlFile(filename);
 
             if (ret)
             {
@@ -571,8 +569,7 @@ namespace MEN220Voicing_Tool
                 ret = whole_thing.SearchForContent2(null, "voicing", "*");
                 if (ret)
                 {
-                    Chilkat.Xml my_xml = new Chilkat.Xml();
-                    my_xml = whole_thing.FindChild("voicing_name");
+                    Chilkat.Xml my_xml = whole_thing.FindChild("voicing_name");
                     if (my_xml != null)
                     {
                         voicings[voicing_no].Name = my_xml.Content;
@@ -588,7 +585,7 @@ namespace MEN220Voicing_Tool
                     }
                     FILTER_TYPE my_filter_type;
                     double my_gain, my_q, my_frequency;
-                    Chilkat.Xml biquad_xml = new Chilkat.Xml();
+                    Chilkat.Xml biquad_xml;
 
                     for (int idx = 0; idx < NOF_BIQUADS; ++idx)
                     {
@@ -614,20 +611,19 @@ namespace MEN220Voicing_Tool
                             {
                                 // Q is stored in thousandths and gain in hundredths: 707 gives
                                 // 0.707 and -350 gives -3.5 dB.
-                                my_q = ((double)my_xml.ContentInt) / XML_MULTIPLIER_Q;
+                                my_q = my_xml.ContentInt / XML_MULTIPLIER_Q;
                             }
 
                             my_xml = biquad_xml.FindChild("gain");
                             if (my_xml != null)
                             {
-                                my_gain = ((double)my_xml.ContentInt) / XML_MULTIPLIER_GAIN;
+                                my_gain = my_xml.ContentInt / XML_MULTIPLIER_GAIN;
                             }
 
                             my_xml = biquad_xml.FindChild("f");
                             if (my_xml != null)
                             {
-                                int my_int = my_xml.ContentInt;
-                                my_frequency = (double)my_int;
+                                my_frequency = my_xml.ContentInt;
                             }
                         }
 
@@ -865,8 +861,7 @@ namespace MEN220Voicing_Tool
             // The list is rebuilt on every Setup click so it shows the ports present now, with the
             // current one checked.
             commToolStripMenuItem.DropDownItems.Clear();
-            List<String> comm_ports = new List<string>(mySerialPort.AvailablePorts);
-            foreach (String com in comm_ports)
+            foreach (String com in mySerialPort.AvailablePorts)
             {
                 ToolStripMenuItem my_port = new ToolStripMenuItem(com);
                 commToolStripMenuItem.DropDownItems.Add(my_port);
@@ -979,7 +974,7 @@ namespace MEN220Voicing_Tool
             // Coefficients are sent as 32-bit big-endian integers scaled by 2^23. 1.0 becomes
             // 0x00800000 (bytes 00 80 00 00) and -0.5 becomes 0xFFC00000. Only values between -256
             // and 256 fit in an int.
-            int output = (int)(value * ((double)0x800000));
+            int output = (int)(value * 0x800000);
             liste.Add((byte)(output >> 24));
             liste.Add((byte)(output >> 16));
             liste.Add((byte)(output >> 8));
