@@ -46,7 +46,6 @@ namespace MEN220Voicing_Tool
         private void InitializeGraph()
         {
             GraphPane pane = graph.GraphPane;
-            FontSpec font_arial = new FontSpec("Arial", 10, Color.Black, false, false, false);
             pane.Title.FontSpec = new FontSpec("Arial", 22, Color.Black, true, false, false);
             pane.Title.Text = "Empty";
             pane.XAxis.Title.Text = "Frequency";

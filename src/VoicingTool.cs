@@ -462,7 +462,7 @@ namespace MEN220Voicing_Tool
         }
 
         /// <summary>
-        /// Convert from FILTER_TYPE to index number that corrensponds to the index
+        /// Convert from FILTER_TYPE to index number that corresponds to the index
         /// in the static FilterTypeArray
         /// </summary>
         /// <param name="ft"></param>
